@@ -23,10 +23,10 @@ namespace FFX_Boss_Editor__PS2_
             // match is 0x38000000 + n.
             Byte[] HexCheck = new Byte[50331648];
 
-            // FileStream(path, FileMode.Open) requests read/write access, so the image must exist
-            // and be writable even though only reads follow. The guard above tests textBox1.Text,
+            // The image is opened for reading only, so a read-only file or one that another
+            // program holds open for reading still loads. The guard above tests textBox1.Text,
             // but the path opened here is ofd.FileName.
-            using (BinaryReader reader = new BinaryReader(new FileStream(ofd.FileName, FileMode.Open)))
+            using (BinaryReader reader = new BinaryReader(new FileStream(ofd.FileName, FileMode.Open, FileAccess.Read)))
             {
                 reader.BaseStream.Seek(0x38000000, SeekOrigin.Begin);
                 reader.Read(HexCheck, 0, 50331648);

@@ -240,10 +240,10 @@ namespace FFX_Boss_Editor__PS2_
                 {
                     // The version marker is 8 bytes at absolute offset 32818. ReverseBytes64 swaps
                     // the little-endian ReadUInt64 result, so the constant below is compared in
-                    // the file's byte order.
+                    // the file's byte order. A file too short to hold the marker is a wrong file.
                     reader.BaseStream.Position = 32818;
 
-                    if ((ReverseBytes64(reader.ReadUInt64()) == 4707204301567565856) == true)
+                    if ((reader.BaseStream.Length >= 32826 && ReverseBytes64(reader.ReadUInt64()) == 4707204301567565856) == true)
                     {
                         // The path is kept only when the check passes. On failure the box is
                         // cleared, so a rejected file never stays shown as the current one.
@@ -264,9 +264,9 @@ namespace FFX_Boss_Editor__PS2_
                 // to this window, not to the file.
                 byte[] allData = new byte[50331648];
 
-                // FileStream with only FileMode.Open asks for read/write access. Opening fails if
-                // the image is read-only or locked by another process.
-                using (BinaryReader reader = new BinaryReader(new FileStream(ofd.FileName, FileMode.Open)))
+                // The image is opened for reading only, so a read-only file or one that another
+                // program holds open for reading still loads.
+                using (BinaryReader reader = new BinaryReader(new FileStream(ofd.FileName, FileMode.Open, FileAccess.Read)))
                 {
                         reader.BaseStream.Seek(939524096, SeekOrigin.Begin);
 

@@ -123,7 +123,7 @@ namespace FFX_Boss_Editor__PS2_
             }
             // Seek to Boss block.
             byte[] bytearray = new byte[50331648];
-            using (BinaryReader binaryReader = new BinaryReader(new FileStream(ofd.FileName, FileMode.Open)))
+            using (BinaryReader binaryReader = new BinaryReader(new FileStream(ofd.FileName, FileMode.Open, FileAccess.Read)))
             {
                 binaryReader.BaseStream.Seek(0x38000000, SeekOrigin.Begin);
                 binaryReader.Read(bytearray, 0, 50331648);

@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
@@ -28,7 +29,12 @@ namespace EditorTests
             using (var image = new Image())
             using (var form = Start())
             {
-                var captions = Open(form, image.Path);
+                List<string> captions;
+                // Another program reading the image lets others only read it too.
+                using (new FileStream(image.Path, FileMode.Open, FileAccess.Read, FileShare.Read))
+                {
+                    captions = Open(form, image.Path);
+                }
 
                 Assert.Equal(new[] { "Important!", "Important!" }, captions);
                 Assert.Equal(1, Value(form, "testNUD"));
@@ -111,12 +117,15 @@ namespace EditorTests
                     Image.Put(stream, Image.GilAt(9), System.BitConverter.GetBytes((ushort)4321));
                 }
 
-                Assert.Empty(Answer(() => Click(form, "showISO1Btn")));
-                Assert.Equal(123456, Value(form, "hp4NUD"));
-                Assert.Equal(Image.Gil(9), Value(form, "gil9NUD"));
+                using (new FileStream(image.Path, FileMode.Open, FileAccess.Read, FileShare.Read))
+                {
+                    Assert.Empty(Answer(() => Click(form, "showISO1Btn")));
+                    Assert.Equal(123456, Value(form, "hp4NUD"));
+                    Assert.Equal(Image.Gil(9), Value(form, "gil9NUD"));
 
-                Assert.Empty(Answer(() => Click(form, "showISO2Btn")));
-                Assert.Equal(4321, Value(form, "gil9NUD"));
+                    Assert.Empty(Answer(() => Click(form, "showISO2Btn")));
+                    Assert.Equal(4321, Value(form, "gil9NUD"));
+                }
             }
         }
 
